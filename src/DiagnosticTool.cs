@@ -7,8 +7,8 @@ namespace DiagnosticTool
     public class DiagnosticTool
     {
         /// <summary>
-        /// Modbus path; each new instance overwrites the shared statics, so the latest constructor
-        /// wins for every open window.
+        /// Modbus path; each new instance overwrites the shared statics, and the window it opens
+        /// keeps their values, so windows opened before keep theirs.
         /// </summary>
         public DiagnosticTool(XNetAPI.ModbusPort Modbus_XComm_para,
             XNetAPI.ModbusPort.ConnectTarget ConnectTargetVal_para)

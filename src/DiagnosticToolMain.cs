@@ -8,6 +8,12 @@ namespace DiagnosticTool
 {
     public partial class DiagnosticToolMain : Form
     {
+        // The protocol and port that the tool was opened with, kept for this window.
+        private readonly bool ProtocolTypeIsXNet = DiagnosticTool.ProtocolTypeIsXNet;
+        private readonly XNetPort XNet_Comm = DiagnosticTool.XNet_Comm;
+        private readonly ModbusPort Modbus_XComm = DiagnosticTool.Modbus_XComm;
+        private readonly ModbusPort.ConnectTarget ConnectTargetVal = DiagnosticTool.ConnectTargetVal;
+
         public DiagnosticToolMain()
         {
             InitializeComponent();
@@ -17,12 +23,11 @@ namespace DiagnosticTool
         {
             try
             {
-                // The protocol flag is read on every click, so it follows whichever constructor
-                // ran last.
-                if (DiagnosticTool.ProtocolTypeIsXNet)
+                // The protocol flag is this window's own, so a later constructor doesn't change it.
+                if (ProtocolTypeIsXNet)
                 {
                     ushort[] wVal = new ushort[1];
-                    DiagnosticTool.XNet_Comm.ReadRegs(XNetRegs.STATUS, 1700, wVal);
+                    XNet_Comm.ReadRegs(XNetRegs.STATUS, 1700, wVal);
                     label_SD1700Val.Text = wVal[0].ToString();
                 }
                 else
@@ -30,8 +35,8 @@ namespace DiagnosticTool
                     byte[] byData = new byte[2];
                     // Modbus reads address 30372, not 1700; a nonzero return is turned into an
                     // exception below.
-                    int ret = DiagnosticTool.Modbus_XComm.XNS_MB_ReadHoldingRegister(
-                        DiagnosticTool.ConnectTargetVal,
+                    int ret = Modbus_XComm.XNS_MB_ReadHoldingRegister(
+                        ConnectTargetVal,
                         30372,
                         1,
                         ref byData);
